@@ -169,6 +169,7 @@ namespace WindowsApplication9
         {
             // This clears MainForm's frmFS reference once this window has closed.
             frmMain.frmFS = null;
+            this.BackgroundImage.Dispose();
         }
     }
 }
