@@ -139,7 +139,7 @@ namespace WindowsApplication9
             {
                 // This runs only when the constructor was told to change resolution, and passes
                 // the saved earlier size.
-                CResolution res = new CResolution(oldW, oldH);
+                new CResolution(oldW, oldH);
             }
 
             this.Close();
